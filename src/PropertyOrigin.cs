@@ -1,6 +1,6 @@
 namespace ElteTor.Windows.Forms.Themes {
     /// <summary>
-    /// Proprety Origins
+    /// Property Origins
     /// </summary>
     public enum PropertyOrigin {
         /// <summary>
